@@ -3,7 +3,7 @@ using System.Collections;
 namespace UnityEngine;
 
 public struct Color { public float a; }
-public class SpriteRenderer { public Color color; }
+public class SpriteRenderer { public Color color = new() { a = 1 }; }
 public record WaitForSeconds(float seconds);
 public static class Time { public static float deltaTime = .5f; }
 public static class Mathf { public static float Lerp(float a, float b, float t) => a + (b - a) * t; }
