@@ -16,8 +16,7 @@ public class LogoFadeScript : MonoBehaviour {
 
 		if (fadein) {
 			Color x = rend.color;
-			float a = 0;
-			x.a = a;
+			x.a = 0;
 			rend.color = x;
 			yield return new WaitForSeconds(initialPause);
 
@@ -27,8 +26,7 @@ public class LogoFadeScript : MonoBehaviour {
 			yield return StartCoroutine(Fade(1, 0, fadeOutTime));
 
 			Color z = rend.color;
-			float y = 0;
-			z.a = y;
+			z.a = 0;
 			rend.color = z;
 		}
 	}
